@@ -1,0 +1,7 @@
+namespace VallaLio.Solution.LoyaltyPosProvider.Service.CustomerContext
+{
+    public interface ICustomerApplicationService
+    {
+        ICustomerInfo GetCustomer();
+    }
+}
