@@ -1,4 +1,3 @@
-using VallaLio.Solution.LoyaltyPosProvider.Service.CustomerContext;
 using VallaLio.Solution.LoyaltyPosProvider.Service;
 using VallaLio.Seed.NLayer.Data;
 
